@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class forces : MonoBehaviour
 {
+  public Rigidbody myRigidBody;
   /// <summary>
   /// OnGUI can run several times per frame, but a force is added only when a button reports a
   /// click, so each press pushes once with Unity's default Force mode.
